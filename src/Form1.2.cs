@@ -542,6 +542,9 @@ namespace Loto1010p
             }
             if (this.radioButton6.Checked == true)
             {
+                int tim8 = System.Convert.ToInt32(domainUpDown1.Text);
+                this.timer8.Interval = tim8 * 1000;
+                this.timer8.Enabled = true; // タイマー作動
                 this.timerB1.Interval = 1;
                 this.timerB2.Interval = 1;
                 this.timerB3.Interval = 1;
@@ -996,6 +999,8 @@ namespace Loto1010p
                 if (ppm1 == "43") ;
                 else this.textBox12.Text = ppm2;
             }
+            // ppm2 keeps what the box shows, so later boxes are checked against it.
+            this.ppm2 = this.textBox12.Text;
         }
     }
 }

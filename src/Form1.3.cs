@@ -21,8 +21,8 @@ namespace Loto1010p
             // Loto_LP is greater than Loto_HP, Next throws ArgumentOutOfRangeException out of the
             // tick handler. On .NET Framework the new Random is seeded from the system tick count,
             // so two instances created within the same tick-count value produce the same first
-            // number. ppm3 is overwritten here before any check, so it holds the latest draw even
-            // when that draw is never shown.
+            // number. ppm3 takes the draw for the checks below; after them it is set back to what
+            // textBox13 shows.
             ppm3 = PPM3.Next(Loto_LP, Loto_HP).ToString();
 
             //Перевірка числа з 1 місцем
@@ -42,8 +42,8 @@ namespace Loto1010p
                     else
                     {
                       // This is the only write to textBox13 in the method. It happens only after
-                      // both ppm1 and ppm2 differ from ppm3. On a repeat nothing is written, so
-                      // the box can show an earlier value than the one now held in ppm3.
+                      // both ppm1 and ppm2 differ from ppm3. On a repeat nothing is written, and
+                      // the box keeps its earlier value.
                       textBox13.Text = ppm3;
                     }
                 }
@@ -814,6 +814,8 @@ namespace Loto1010p
                     }
                 }
             }
+            // ppm3 keeps what the box shows, so later boxes are checked against it.
+            ppm3 = textBox13.Text;
         }
 
         /// <summary>
@@ -828,8 +830,8 @@ namespace Loto1010p
             // A fresh Random is created per tick, as in timer3_Tick. If this handler and
             // timer3_Tick each create their Random within the same tick-count value, both draws
             // are equal, and the ppm3 check below then rejects this one. For example, if both
-            // draws yield 17, ppm3 and ppm4 are both "17" and textBox14 stays as it was. ppm4 is
-            // assigned before the checks, so it also keeps a rejected draw.
+            // draws yield 17, ppm3 and ppm4 are both "17" and textBox14 stays as it was. After the
+            // checks ppm4 is set to what textBox14 shows.
             ppm4 = PPM4.Next(Loto_LP, Loto_HP).ToString();
 
             //Перевірка числа з 1 місцем
@@ -848,10 +850,8 @@ namespace Loto1010p
                     { }
                     else
                     {
-                        // ppm3 is the latest value drawn by timer3_Tick, whether or not textBox13
-                        // displays it. A number rejected for the third place therefore still
-                        // blocks the same number here. If timer3_Tick has not run and ppm3 is
-                        // still null, this check passes.
+                        // ppm3 is what textBox13 shows after timer3_Tick's last tick. If
+                        // timer3_Tick has not run and ppm3 is still null, this check passes.
                         if (ppm3 == ppm4)
                         { }
                         else
@@ -1832,6 +1832,8 @@ namespace Loto1010p
                     }
                 }
             }
+            // ppm4 keeps what the box shows, so later boxes are checked against it.
+            ppm4 = textBox14.Text;
         }
 
     }

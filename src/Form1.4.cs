@@ -19,9 +19,9 @@ namespace Loto1010p
             Random loto = new Random();
 
             // Random.Next includes the lower bound and excludes the upper one: with Loto_LP = 1
-            // and Loto_HP = 44 the draw runs from 1 to 43. ppm5 takes the draw before it is
-            // checked, so after a rejected draw ppm5 and textBox15 hold different values, and
-            // timer6_Tick compares against ppm5, not against the box text.
+            // and Loto_HP = 44 the draw runs from 1 to 43. ppm5 takes the draw for the checks
+            // below; after them it is set to what textBox15 shows, which timer6_Tick compares
+            // against.
             ppm5 = loto.Next(Loto_LP, Loto_HP).ToString();
 
             // PPM-x Acceptation des valeurs.
@@ -78,12 +78,13 @@ namespace Loto1010p
             // and leaves textBox15 unchanged, so with a range reaching past 43 the upper values
             // are never shown.
             if (ppm5 == "43") { if (ppm1 == "43") { } else { if (ppm2 == "43") { } else { if (ppm3 == "43") { } else { if (ppm4 == "43") { } else { textBox15.Text = ppm5; } } } } }
+            // ppm5 keeps what the box shows, so later boxes are checked against it.
+            ppm5 = textBox15.Text;
         }
 
         /// <summary>
         /// Same rule for the sixth pick (textBox16), checked against the five earlier picks, ppm1
-        /// to ppm5. The ppm5 it reads is the last draw of timer5_Tick, whether or not that draw
-        /// reached textBox15.
+        /// to ppm5. The ppm5 it reads is what textBox15 shows.
         /// </summary>
         private void timer6_Tick(object sender, EventArgs e)
         {
@@ -92,8 +93,8 @@ namespace Loto1010p
             // same first number.
             Random loto = new Random();
 
-            // ppm6 is overwritten before the check, as ppm5 is above, so the box keeps the last
-            // accepted value while ppm6 holds the latest draw.
+            // ppm6 takes the draw for the checks, as ppm5 does above, and afterwards what the box
+            // shows.
             ppm6 = loto.Next(Loto_LP, Loto_HP).ToString();
 
             // PPM-y Acceptation des valeurs.
@@ -144,6 +145,7 @@ namespace Loto1010p
             if (ppm6 == "42") { if (ppm1 == "42") { } else { if (ppm2 == "42") { } else { if (ppm3 == "42") { } else { if (ppm4 == "42") { } else { if (ppm5 == "42") { } else { textBox16.Text = ppm6; } } } } } }
             // Last branch. A draw outside "1" to "43" leaves textBox16 unchanged.
             if (ppm6 == "43") { if (ppm1 == "43") { } else { if (ppm2 == "43") { } else { if (ppm3 == "43") { } else { if (ppm4 == "43") { } else { if (ppm5 == "43") { } else { textBox16.Text = ppm6; } } } } } }
+            ppm6 = textBox16.Text;
         }
     }
 }

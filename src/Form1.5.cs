@@ -16,8 +16,7 @@ namespace Loto1010p
             // The upper bound of Random.Next is exclusive. With Loto_LP 1 and Loto_HP 44 the
             // results run from 1 to 43, which matches the range check below.
             int drawn = random.Next(this.Loto_LP, this.Loto_HP);
-            // ppm7 takes every draw, including ones the check below rejects. Only textBox17 is
-            // limited to accepted values.
+            // ppm7 takes the draw for the check below, and afterwards what textBox17 shows.
             this.ppm7 = drawn.ToString();
             // Values are compared as strings, so "7" and "07" would count as different numbers. A
             // draw that is out of range or repeats an earlier field is dropped and the field keeps
@@ -32,6 +31,7 @@ namespace Loto1010p
             {
                 this.textBox17.Text = this.ppm7;
             }
+            this.ppm7 = this.textBox17.Text;
         }
 
         /// <summary>

@@ -115,58 +115,58 @@ namespace Loto1010p {
         private void timerB1_Tick(object sender, EventArgs e)
         {
             Random rnd = new Random();
-            // The upper bound is exclusive, so this yields 1 to 4. Each band below likewise never
-            // reaches its second number.
-            ppm1 = (rnd.Next(1, 5)).ToString();
+            // The upper bound is exclusive, so this yields 1 to 5. Each band below likewise ends
+            // one below its second number: 6 to 10, 11 to 15, ... 36 to 40.
+            ppm1 = (rnd.Next(1, 6)).ToString();
             textBox11.Text = ppm1;
         }
 
         private void timerB2_Tick(object sender, EventArgs e)
         {
             Random rnd = new Random();
-            ppm2 = (rnd.Next(6, 10)).ToString();
+            ppm2 = (rnd.Next(6, 11)).ToString();
             textBox12.Text = ppm2;
         }
 
         private void timerB3_Tick(object sender, EventArgs e)
         {
             Random rnd = new Random();
-            ppm3 = (rnd.Next(11, 15)).ToString();
+            ppm3 = (rnd.Next(11, 16)).ToString();
             textBox13.Text = ppm3;
         }
 
         private void timerB4_Tick(object sender, EventArgs e)
         {
             Random rnd = new Random();
-            ppm4 = (rnd.Next(16, 20)).ToString();
+            ppm4 = (rnd.Next(16, 21)).ToString();
             textBox14.Text = ppm4;
         }
 
         private void timerB5_Tick(object sender, EventArgs e)
         {
             Random rnd = new Random();
-            ppm5 = (rnd.Next(21, 25)).ToString();
+            ppm5 = (rnd.Next(21, 26)).ToString();
             textBox15.Text = ppm5;
         }
 
         private void timerB6_Tick(object sender, EventArgs e)
         {
             Random rnd = new Random();
-            ppm6 = (rnd.Next(26, 30)).ToString();
+            ppm6 = (rnd.Next(26, 31)).ToString();
             textBox16.Text = ppm6;
         }
 
         private void timerB7_Tick(object sender, EventArgs e)
         {
             Random rnd = new Random();
-            ppm7 = (rnd.Next(31, 35)).ToString();
+            ppm7 = (rnd.Next(31, 36)).ToString();
             textBox17.Text = ppm7;
         }
 
         private void timerB8_Tick(object sender, EventArgs e)
         {
             Random rnd = new Random();
-            ppm8 = (rnd.Next(36, 40)).ToString();
+            ppm8 = (rnd.Next(36, 41)).ToString();
             textBox18.Text = ppm8;
         }
     }
