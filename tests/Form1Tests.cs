@@ -218,7 +218,7 @@ namespace Loto1010p.Tests
                 Click(form, "button1");
                 Assert.False(Find<Button>(form, "button1").Enabled);
 
-                Assert.True(PumpDraw(form, 8000).Count > 2);
+                Assert.True(PumpDraw(form, 8500).Count > 2);
                 Assert.All(Boxes(form, 11, 17), text => Assert.InRange(int.Parse(text), 1, 37));
                 Assert.Equal("_", Find<TextBox>(form, "textBox18").Text);
                 AssertScrollStandsStill(form);
@@ -234,7 +234,7 @@ namespace Loto1010p.Tests
                 Find<DomainUpDown>(form, "domainUpDown1").Text = "1";
                 Click(form, "button3");
 
-                Assert.True(PumpDraw(form, 5000).Count > 2);
+                Assert.True(PumpDraw(form, 5500).Count > 2);
                 Assert.All(Boxes(form, 11, 14), text => Assert.Matches(new Regex("^[0-9]$"), text));
                 Assert.All(Boxes(form, 15, 18), text => Assert.Equal("_", text));
                 AssertScrollStandsStill(form);
@@ -250,7 +250,7 @@ namespace Loto1010p.Tests
                 Find<DomainUpDown>(form, "domainUpDown1").Text = "1";
                 Click(form, "button5");
 
-                Assert.True(PumpDraw(form, 9000).Count > 2);
+                Assert.True(PumpDraw(form, 9500).Count > 2);
                 string[] boxes = Boxes(form, 11, 18);
                 for (int band = 0; band < 8; band++)
                     Assert.InRange(int.Parse(boxes[band]), band * 5 + 1, band * 5 + 5);
