@@ -51,12 +51,13 @@ namespace Loto1010p.Tests
             return Enumerable.Range(first, last - first + 1).Select(n => Find<TextBox>(form, "textBox" + n).Text).ToArray();
         }
 
-        static void Pump(int milliseconds)
+        static void Pump(int milliseconds, Action eachRound = null)
         {
             var watch = Stopwatch.StartNew();
             while (watch.ElapsedMilliseconds < milliseconds)
             {
                 Application.DoEvents();
+                eachRound?.Invoke();
                 Thread.Sleep(5);
             }
         }
@@ -67,13 +68,7 @@ namespace Loto1010p.Tests
         static HashSet<string> PumpDraw(Form form, int milliseconds)
         {
             var positions = new HashSet<string>();
-            var watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < milliseconds)
-            {
-                Application.DoEvents();
-                positions.Add(Find<TextBox>(form, "textBox6").Text);
-                Thread.Sleep(5);
-            }
+            Pump(milliseconds, () => positions.Add(Find<TextBox>(form, "textBox6").Text));
             return positions;
         }
 
