@@ -624,7 +624,7 @@ namespace Loto1010p
                 // browser. This method returns without waiting for the page.
                 System.Diagnostics.Process.Start("http://www.mizuhobank.co.jp/takarakuji/index.html");
             }
-            catch (System.Net.WebException exc)
+            catch (System.ComponentModel.Win32Exception exc)
             {
                 System.Windows.Forms.MessageBox.Show(exc.Message);
             }
@@ -640,7 +640,7 @@ namespace Loto1010p
             {
                 System.Diagnostics.Process.Start("http://www.takarakujinet.co.jp/miniloto/");
             }
-            catch (System.Net.WebException exc)
+            catch (System.ComponentModel.Win32Exception exc)
             {
                 System.Windows.Forms.MessageBox.Show(exc.Message);
             }
@@ -656,7 +656,7 @@ namespace Loto1010p
             {
                 System.Diagnostics.Process.Start("http://www.takarakujinet.co.jp/loto6/index2.html");
             }
-            catch (System.Net.WebException exc)
+            catch (System.ComponentModel.Win32Exception exc)
             {
                 System.Windows.Forms.MessageBox.Show(exc.Message);
             }
@@ -672,7 +672,7 @@ namespace Loto1010p
             {
                 System.Diagnostics.Process.Start("http://www.takarakujinet.co.jp/loto7/index6.html");
             }
-            catch (System.Net.WebException exc)
+            catch (System.ComponentModel.Win32Exception exc)
             {
                 System.Windows.Forms.MessageBox.Show(exc.Message);
             }
@@ -688,7 +688,7 @@ namespace Loto1010p
             {
                 System.Diagnostics.Process.Start("http://www.takarakujinet.co.jp/numbers3/");
             }
-            catch (System.Net.WebException exc)
+            catch (System.ComponentModel.Win32Exception exc)
             {
                 System.Windows.Forms.MessageBox.Show(exc.Message);
             }
@@ -704,7 +704,7 @@ namespace Loto1010p
             {
                 System.Diagnostics.Process.Start("http://www.takarakujinet.co.jp/numbers4/");
             }
-            catch (System.Net.WebException exc)
+            catch (System.ComponentModel.Win32Exception exc)
             {
                 System.Windows.Forms.MessageBox.Show(exc.Message);
             }
@@ -720,7 +720,7 @@ namespace Loto1010p
             {
                 System.Diagnostics.Process.Start("http://www.numberpicker.example/Loto-1010p.html");
             }
-            catch (System.Net.WebException exc)
+            catch (System.ComponentModel.Win32Exception exc)
             {
                 System.Windows.Forms.MessageBox.Show(exc.Message);
             }
@@ -736,7 +736,7 @@ namespace Loto1010p
             {
                 System.Diagnostics.Process.Start("http://www.numberpicker.example");
             }
-            catch (System.Net.WebException exc)
+            catch (System.ComponentModel.Win32Exception exc)
             {
                 System.Windows.Forms.MessageBox.Show(exc.Message);
             }
