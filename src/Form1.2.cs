@@ -757,7 +757,7 @@ namespace Loto1010p
         /// </summary>
         private void timer1_Tick(object sender, System.EventArgs e)
         {
-            System.Random rnd = new System.Random();
+            System.Random rnd = Loto_Rnd;
             // The range runs from Loto_LP inclusive to Loto_HP exclusive; for example, 1 and 44
             // give 1 to 43. The number is kept as a string in ppm1 so that timer2_Tick can compare
             // its own draw against it.
@@ -772,7 +772,7 @@ namespace Loto1010p
         /// </summary>
         private void timer2_Tick(object sender, System.EventArgs e)
         {
-            System.Random rnd = new System.Random();
+            System.Random rnd = Loto_Rnd;
             // Both values come from int.ToString, so equal numbers give equal strings, and
             // comparing them as text is enough.
             this.ppm2 = rnd.Next(Loto_LP, Loto_HP).ToString();

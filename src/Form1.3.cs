@@ -15,14 +15,12 @@ namespace Loto1010p
         private void timer3_Tick(object sender, EventArgs e)
         {
             //Генератор чисел на 3 місце
-            Random PPM3 = new System.Random();
+            Random PPM3 = Loto_Rnd;
             // Next includes Loto_LP and excludes Loto_HP. For example, Loto_LP = 1 and Loto_HP =
             // 44 give 1 to 43, which is 43 possible values. Equal bounds always yield Loto_LP. If
             // Loto_LP is greater than Loto_HP, Next throws ArgumentOutOfRangeException out of the
-            // tick handler. On .NET Framework the new Random is seeded from the system tick count,
-            // so two instances created within the same tick-count value produce the same first
-            // number. ppm3 takes the draw for the checks below; after them it is set back to what
-            // textBox13 shows.
+            // tick handler. ppm3 takes the draw for the checks below; after them it is set back to
+            // what textBox13 shows.
             ppm3 = PPM3.Next(Loto_LP, Loto_HP).ToString();
 
             //Перевірка числа з 1 місцем
@@ -826,11 +824,9 @@ namespace Loto1010p
         private void timer4_Tick(object sender, EventArgs e)
         {
             //Генератор чисел на 4 місце
-            Random PPM4 = new System.Random();
-            // A fresh Random is created per tick, as in timer3_Tick. If this handler and
-            // timer3_Tick each create their Random within the same tick-count value, both draws
-            // are equal, and the ppm3 check below then rejects this one. For example, if both
-            // draws yield 17, ppm3 and ppm4 are both "17" and textBox14 stays as it was. After the
+            Random PPM4 = Loto_Rnd;
+            // The form's one generator serves here as in timer3_Tick. If this draw equals ppm3,
+            // the check below rejects it: if both are 17, textBox14 stays as it was. After the
             // checks ppm4 is set to what textBox14 shows.
             ppm4 = PPM4.Next(Loto_LP, Loto_HP).ToString();
 

@@ -13,10 +13,8 @@ namespace Loto1010p
         /// </summary>
         private void timer5_Tick(object sender, EventArgs e)
         {
-            // A new Random is built on every tick, seeded from the system clock by its
-            // parameterless constructor, so no generator state carries over from one tick to the
-            // next.
-            Random loto = new Random();
+            // The form's one generator carries on from tick to tick.
+            Random loto = Loto_Rnd;
 
             // Random.Next includes the lower bound and excludes the upper one: with Loto_LP = 1
             // and Loto_HP = 44 the draw runs from 1 to 43. ppm5 takes the draw for the checks
@@ -88,10 +86,8 @@ namespace Loto1010p
         /// </summary>
         private void timer6_Tick(object sender, EventArgs e)
         {
-            // As in timer5_Tick, each tick builds a fresh clock-seeded Random. If both timers tick
-            // within the same clock step, the two instances can get the same seed and return the
-            // same first number.
-            Random loto = new Random();
+            // The same generator as in timer5_Tick.
+            Random loto = Loto_Rnd;
 
             // ppm6 takes the draw for the checks, as ppm5 does above, and afterwards what the box
             // shows.

@@ -11,8 +11,8 @@ namespace Loto1010p
         /// </summary>
         private void timer7_Tick(object sender, EventArgs e)
         {
-            // A new Random is built on every tick rather than kept between ticks.
-            Random random = new Random();
+            // The form's one generator is kept between ticks.
+            Random random = Loto_Rnd;
             // The upper bound of Random.Next is exclusive. With Loto_LP 1 and Loto_HP 44 the
             // results run from 1 to 43, which matches the range check below.
             int drawn = random.Next(this.Loto_LP, this.Loto_HP);

@@ -141,6 +141,9 @@ namespace Loto1010p
         System.IO.MemoryStream wavStream = new System.IO.MemoryStream();
         WAVHDR wavHdr = new WAVHDR();
         double full = Math.Pow(2, 15);   // 32768 =(15bits shift) 
+        // One generator for every draw: a Random built per tick would be seeded from the clock
+        // again, and ticks within one clock step would repeat the same number.
+        Random Loto_Rnd = new Random();
 
         private System.ComponentModel.IContainer components = null;
 
@@ -152,14 +155,16 @@ namespace Loto1010p
             bool dirExists1 = Directory.Exists("C:\\Program Files\\RALTETO\\Loto-1010p");
             if (dirExists1)
             {
-                Directory.Delete("C:\\Program Files\\RALTETO\\Loto-1010p", true);
+                try { Directory.Delete("C:\\Program Files\\RALTETO\\Loto-1010p", true); }
+                catch (UnauthorizedAccessException) { }   // a normal user may not delete it; it then stays
             }
 
             // C:\Program Files (x86)\JH3ECA\Loto-1010pを削除する。 
             bool dirExists2 = Directory.Exists("C:\\Program Files (x86)\\RALTETO\\Loto-1010p");
             if (dirExists2)
             {
-                Directory.Delete("C:\\Program Files (x86)\\RALTETO\\Loto-1010p", true);
+                try { Directory.Delete("C:\\Program Files (x86)\\RALTETO\\Loto-1010p", true); }
+                catch (UnauthorizedAccessException) { }   // a normal user may not delete it; it then stays
             }
 
             //この環境でLocalApplicationDataにあたるディレクトリを調べる
@@ -372,10 +377,12 @@ namespace Loto1010p
 
             string Ima_Tims = Ima_TimY + Ima_TimM + Ima_TimD + Ima_TimH;
 
-            double Ima_TimesA = double.Parse(Ima_Tims.ToString());
+            // Each stamp is counted in hours, so the differences below are real hours, also
+            // across midnight and the end of a month.
+            double Ima_TimesA = DateTime.ParseExact(Ima_Tims, "yyyyMMddHH", System.Globalization.CultureInfo.InvariantCulture).Ticks / TimeSpan.TicksPerHour;
             int Ima_TimesB = (int)Ima_TimesA;
 
-            double C1_Tim2A = double.Parse(B1_Tim.ToString());
+            double C1_Tim2A = DateTime.ParseExact(B1_Tim, "yyyyMMddHH", System.Globalization.CultureInfo.InvariantCulture).Ticks / TimeSpan.TicksPerHour;
             int C1_Tim2B = (int)C1_Tim2A;
             int Tim_Keka1 = Ima_TimesB - C1_Tim2B;
 
@@ -384,7 +391,7 @@ namespace Loto1010p
             else 
             { button1.Enabled = false; }
 
-            double C2_Tim2A = double.Parse(B2_Tim.ToString());
+            double C2_Tim2A = DateTime.ParseExact(B2_Tim, "yyyyMMddHH", System.Globalization.CultureInfo.InvariantCulture).Ticks / TimeSpan.TicksPerHour;
             int C2_Tim2B = (int)C2_Tim2A;
             int Tim_Keka2 = Ima_TimesB - C2_Tim2B;
             
@@ -393,7 +400,7 @@ namespace Loto1010p
             else 
             { button2.Enabled = false; }
 
-            double C3_Tim2A = double.Parse(B3_Tim.ToString());
+            double C3_Tim2A = DateTime.ParseExact(B3_Tim, "yyyyMMddHH", System.Globalization.CultureInfo.InvariantCulture).Ticks / TimeSpan.TicksPerHour;
             int C3_Tim2B = (int)C3_Tim2A;
             int Tim_Keka3 = Ima_TimesB - C3_Tim2B;
 
@@ -402,7 +409,7 @@ namespace Loto1010p
             else 
             { button3.Enabled = false; }
 
-            double C4_Tim2A = double.Parse(B4_Tim.ToString());
+            double C4_Tim2A = DateTime.ParseExact(B4_Tim, "yyyyMMddHH", System.Globalization.CultureInfo.InvariantCulture).Ticks / TimeSpan.TicksPerHour;
             int C4_Tim2B = (int)C4_Tim2A;
             int Tim_Keka4 = Ima_TimesB - C4_Tim2B;
 
@@ -411,7 +418,7 @@ namespace Loto1010p
             else 
             { button4.Enabled = false; }
 
-            double C5_Tim2A = double.Parse(B5_Tim.ToString());
+            double C5_Tim2A = DateTime.ParseExact(B5_Tim, "yyyyMMddHH", System.Globalization.CultureInfo.InvariantCulture).Ticks / TimeSpan.TicksPerHour;
             int C5_Tim2B = (int)C5_Tim2A;
             int Tim_Keka5 = Ima_TimesB - C5_Tim2B;
 
